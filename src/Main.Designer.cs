@@ -25,6 +25,8 @@ namespace Szyfrator {
             this.uzyskajKodZeStronyWwwToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wprowadźDaneRejestracjiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pomocToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ogólnieOProgramieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.informacjeOProgramIeOnlineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.zakończToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -51,6 +53,8 @@ namespace Szyfrator {
             this.opcjeToolStripMenuItem,
             this.rejestracjaProgramuToolStripMenuItem,
             this.pomocToolStripMenuItem,
+            this.ogólnieOProgramieToolStripMenuItem,
+            this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem,
             this.informacjeOProgramIeOnlineToolStripMenuItem,
             this.toolStripMenuItem1,
             this.zakończToolStripMenuItem});
@@ -112,6 +116,14 @@ namespace Szyfrator {
             this.pomocToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
             this.pomocToolStripMenuItem.Text = "Pomoc";
             this.pomocToolStripMenuItem.Click += new System.EventHandler(this.pomocToolStripMenuItem_Click);
+            this.ogólnieOProgramieToolStripMenuItem.Name = "ogólnieOProgramieToolStripMenuItem";
+            this.ogólnieOProgramieToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
+            this.ogólnieOProgramieToolStripMenuItem.Text = "Ogólnie o programie";
+            this.ogólnieOProgramieToolStripMenuItem.Click += new System.EventHandler(this.ogólnieOProgramieToolStripMenuItem_Click);
+            this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem.Name = "szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem";
+            this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
+            this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem.Text = "Szyfrowanie i deszyfrowanie plików";
+            this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem.Click += new System.EventHandler(this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem_Click);
             this.informacjeOProgramIeOnlineToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("informacjeOProgramIeOnlineToolStripMenuItem.Image")));
             this.informacjeOProgramIeOnlineToolStripMenuItem.Name = "informacjeOProgramIeOnlineToolStripMenuItem";
             this.informacjeOProgramIeOnlineToolStripMenuItem.Size = new System.Drawing.Size(228, 22);

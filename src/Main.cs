@@ -21,6 +21,8 @@ namespace Szyfrator
         ToolStripMenuItem uzyskajKodZeStronyWwwToolStripMenuItem;
         ToolStripMenuItem wprowadźDaneRejestracjiToolStripMenuItem;
         ToolStripMenuItem pomocToolStripMenuItem;
+        ToolStripMenuItem ogólnieOProgramieToolStripMenuItem;
+        ToolStripMenuItem szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem;
         ToolStripMenuItem informacjeOProgramIeOnlineToolStripMenuItem;
         ToolStripMenuItem toolStripMenuItem1;
     
@@ -78,6 +80,8 @@ namespace Szyfrator
                 catch (Exception) { }
 
             //Quit program
+            // The tray icon goes at once; left to a finalizer, its window keeps Mono from ending.
+            notifyIcon1.Dispose();
             Application.Exit();
         }
 
