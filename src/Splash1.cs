@@ -41,7 +41,8 @@ namespace Szyfrator
         }
 
         /// <summary>
-        /// Once that time has passed, fades the splash out and disposes of it; Close would not end it while a dialog is modal.
+        /// Once that time has passed, fades the splash out and disposes of it; Close would not end
+        /// it while a dialog is modal.
         /// </summary>
         public static void Fadeout()
         {
