@@ -17,6 +17,9 @@ namespace Szyfrator
         }
         public static byte[] GenerateKey(string pass, SymmetricAlgorithm sa)
         {
+            // Doubling an empty password never makes it longer.
+            if (pass.Length == 0)
+                throw new ArgumentException("Podaj hasło.");
             int maxKeyLength = sa.LegalKeySizes[0].MaxSize / 8;
 
             while (true)
@@ -37,9 +40,6 @@ namespace Szyfrator
         /// </summary>
         static SymmetricAlgorithm Prepare(string name, string pass)
         {
-            // GenerateKey never ends on an empty password.
-            if (pass.Length == 0)
-                throw new ArgumentException("Podaj hasło.");
             SymmetricAlgorithm sa = (SymmetricAlgorithm)GetAlgorithm(name);
             sa.Key = GenerateKey(pass, sa);
             byte[] iv = new byte[sa.BlockSize / 8];

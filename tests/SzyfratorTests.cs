@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Security.Cryptography;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -59,6 +60,8 @@ namespace Szyfrator.Tests
             string file = Write("a.txt", "tekst");
             Assert.Throws<ArgumentException>(() => new EncryptFile().Work(file, ""));
             Assert.False(File.Exists(file + ".enc"));
+            Assert.True(Task.Run(() => Assert.Throws<ArgumentException>(
+                () => Encrypt.GenerateKey("", Aes.Create()))).Wait(5000));
             new EncryptFile().Work(file, "dobre");
             File.Delete(file);
             Assert.Throws<CryptographicException>(() => new DecryptFile().Work(file + ".enc", "złe"));
