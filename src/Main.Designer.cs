@@ -18,7 +18,7 @@ namespace Szyfrator {
             this.szyfrujPlikToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.szyfrujKatalogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.odszyfrujPlikToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.odzszyfrujKatalogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.odszyfrujKatalogToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.managerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.opcjeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.rejestracjaProgramuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -27,8 +27,8 @@ namespace Szyfrator {
             this.pomocToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ogólnieOProgramieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.informacjeOProgramIeOnlineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.informacjeOProgramieOnlineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.informacjeILicencjaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.zakończToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -48,15 +48,15 @@ namespace Szyfrator {
             this.szyfrujPlikToolStripMenuItem,
             this.szyfrujKatalogToolStripMenuItem,
             this.odszyfrujPlikToolStripMenuItem,
-            this.odzszyfrujKatalogToolStripMenuItem,
+            this.odszyfrujKatalogToolStripMenuItem,
             this.managerToolStripMenuItem,
             this.opcjeToolStripMenuItem,
             this.rejestracjaProgramuToolStripMenuItem,
             this.pomocToolStripMenuItem,
             this.ogólnieOProgramieToolStripMenuItem,
             this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem,
-            this.informacjeOProgramIeOnlineToolStripMenuItem,
-            this.toolStripMenuItem1,
+            this.informacjeOProgramieOnlineToolStripMenuItem,
+            this.informacjeILicencjaToolStripMenuItem,
             this.zakończToolStripMenuItem});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
@@ -81,11 +81,11 @@ namespace Szyfrator {
             this.odszyfrujPlikToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
             this.odszyfrujPlikToolStripMenuItem.Text = "O&dszyfruj plik";
             this.odszyfrujPlikToolStripMenuItem.Click += new System.EventHandler(this.odszyfrujPlikToolStripMenuItem_Click);
-            this.odzszyfrujKatalogToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("odzszyfrujKatalogToolStripMenuItem.Image")));
-            this.odzszyfrujKatalogToolStripMenuItem.Name = "odzszyfrujKatalogToolStripMenuItem";
-            this.odzszyfrujKatalogToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
-            this.odzszyfrujKatalogToolStripMenuItem.Text = "&Odszyfruj katalog";
-            this.odzszyfrujKatalogToolStripMenuItem.Click += new System.EventHandler(this.odzszyfrujKatalogToolStripMenuItem_Click);
+            this.odszyfrujKatalogToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("odszyfrujKatalogToolStripMenuItem.Image")));
+            this.odszyfrujKatalogToolStripMenuItem.Name = "odszyfrujKatalogToolStripMenuItem";
+            this.odszyfrujKatalogToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
+            this.odszyfrujKatalogToolStripMenuItem.Text = "&Odszyfruj katalog";
+            this.odszyfrujKatalogToolStripMenuItem.Click += new System.EventHandler(this.odszyfrujKatalogToolStripMenuItem_Click);
             this.managerToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("managerToolStripMenuItem.Image")));
             this.managerToolStripMenuItem.Name = "managerToolStripMenuItem";
             this.managerToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
@@ -124,15 +124,15 @@ namespace Szyfrator {
             this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
             this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem.Text = "Szyfrowanie i deszyfrowanie plików";
             this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem.Click += new System.EventHandler(this.szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem_Click);
-            this.informacjeOProgramIeOnlineToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("informacjeOProgramIeOnlineToolStripMenuItem.Image")));
-            this.informacjeOProgramIeOnlineToolStripMenuItem.Name = "informacjeOProgramIeOnlineToolStripMenuItem";
-            this.informacjeOProgramIeOnlineToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
-            this.informacjeOProgramIeOnlineToolStripMenuItem.Text = "Informacje o programie online";
-            this.informacjeOProgramIeOnlineToolStripMenuItem.Click += new System.EventHandler(this.informacjeOProgramIeOnlineToolStripMenuItem_Click);
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(228, 22);
-            this.toolStripMenuItem1.Text = "Informacje i licencja";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.informacjeOProgramieOnlineToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("informacjeOProgramieOnlineToolStripMenuItem.Image")));
+            this.informacjeOProgramieOnlineToolStripMenuItem.Name = "informacjeOProgramieOnlineToolStripMenuItem";
+            this.informacjeOProgramieOnlineToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
+            this.informacjeOProgramieOnlineToolStripMenuItem.Text = "Informacje o programie online";
+            this.informacjeOProgramieOnlineToolStripMenuItem.Click += new System.EventHandler(this.informacjeOProgramieOnlineToolStripMenuItem_Click);
+            this.informacjeILicencjaToolStripMenuItem.Name = "informacjeILicencjaToolStripMenuItem";
+            this.informacjeILicencjaToolStripMenuItem.Size = new System.Drawing.Size(228, 22);
+            this.informacjeILicencjaToolStripMenuItem.Text = "Informacje i licencja";
+            this.informacjeILicencjaToolStripMenuItem.Click += new System.EventHandler(this.informacjeILicencjaToolStripMenuItem_Click);
             this.zakończToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("zakończToolStripMenuItem.Image")));
             this.zakończToolStripMenuItem.Name = "zakończToolStripMenuItem";
             this.zakończToolStripMenuItem.Size = new System.Drawing.Size(228, 22);

@@ -14,7 +14,7 @@ namespace Szyfrator
         ToolStripMenuItem szyfrujPlikToolStripMenuItem;
         ToolStripMenuItem odszyfrujPlikToolStripMenuItem;
         ToolStripMenuItem szyfrujKatalogToolStripMenuItem;
-        ToolStripMenuItem odzszyfrujKatalogToolStripMenuItem;
+        ToolStripMenuItem odszyfrujKatalogToolStripMenuItem;
         ToolStripMenuItem managerToolStripMenuItem;
         ToolStripMenuItem opcjeToolStripMenuItem;
         ToolStripMenuItem rejestracjaProgramuToolStripMenuItem;
@@ -23,8 +23,8 @@ namespace Szyfrator
         ToolStripMenuItem pomocToolStripMenuItem;
         ToolStripMenuItem ogólnieOProgramieToolStripMenuItem;
         ToolStripMenuItem szyfrowanieIDeszyfrowaniePlikówToolStripMenuItem;
-        ToolStripMenuItem informacjeOProgramIeOnlineToolStripMenuItem;
-        ToolStripMenuItem toolStripMenuItem1;
+        ToolStripMenuItem informacjeOProgramieOnlineToolStripMenuItem;
+        ToolStripMenuItem informacjeILicencjaToolStripMenuItem;
     
         /// <summary>
         /// Builds the tray icon and its menu, then starts the updater without waiting for it, so
@@ -127,7 +127,7 @@ namespace Szyfrator
             encryptFolder.ShowDialog();
         }
 
-        private void odzszyfrujKatalogToolStripMenuItem_Click(object sender, EventArgs e)
+        private void odszyfrujKatalogToolStripMenuItem_Click(object sender, EventArgs e)
         {
            
            
@@ -197,7 +197,7 @@ namespace Szyfrator
             Process.Start(AppDomain.CurrentDomain.BaseDirectory + "help.chm");   
         }
 
-        private void informacjeOProgramIeOnlineToolStripMenuItem_Click(object sender, EventArgs e)
+        private void informacjeOProgramieOnlineToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Process.Start("http://vendor.example/index.php?go=produkt&id=14");
         }
@@ -231,7 +231,7 @@ namespace Szyfrator
         }
 
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void informacjeILicencjaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AboutBoxIxsarex about = new AboutBoxIxsarex();
             about.ShowDialog();
