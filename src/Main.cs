@@ -89,8 +89,8 @@ namespace Szyfrator
         {
           
             
-            EncryptText signer = new EncryptText();
-            signer.ShowDialog();
+            EncryptText encryptText = new EncryptText();
+            encryptText.ShowDialog();
         }
 
         private void szyfrujPlikToolStripMenuItem_Click(object sender, EventArgs e)
