@@ -39,7 +39,7 @@ namespace Szyfrator
         }
 
         private Header(String _algorithm, DateTime _time, String _computer,
-                        bool _hidden, String _orignalName, String _signature, bool _dir)
+                        bool _hidden, String _originalName, String _signature, bool _dir)
         {
             dir = _dir;
             signature = _signature;
@@ -47,7 +47,7 @@ namespace Szyfrator
             time = _time;
             computer = _computer;
             hidden = _hidden;
-            originalName = _orignalName;
+            originalName = _originalName;
         }
         public Header(String _algorithm, String file, bool _dir)
         {
@@ -56,8 +56,7 @@ namespace Szyfrator
             time = DateTime.Now;
             computer = System.Net.Dns.GetHostName();
             // GetAttributes throws if the file does not exist.
-            hidden = (System.
-                    IO.File.GetAttributes(file) & System.IO.FileAttributes.Hidden) 
+            hidden = (System.IO.File.GetAttributes(file) & System.IO.FileAttributes.Hidden)
                     == System.IO.FileAttributes.Hidden;
             originalName = file;
         }
@@ -82,14 +81,13 @@ namespace Szyfrator
         {
             try
             {
-                Header h = new Header(r.ReadString(),
+                return new Header(r.ReadString(),
                 Convert.ToDateTime(r.ReadString()),
                 r.ReadString(),
                 r.ReadBoolean(),
                 r.ReadString(),
                 r.ReadString(),
                 r.ReadBoolean());
-                return h;
             }
             catch (System.Exception)
             {
