@@ -7,12 +7,12 @@ namespace Szyfrator
 {
     static class Program
     {
-        static bool me;
+        static bool firstInstance;
         /// <summary>
-        /// Created during type initialization, before Main runs; me is true only in the process
-        /// that created the named mutex. The static field keeps it referenced.
+        /// Created during type initialization, before Main runs; firstInstance is true only in the
+        /// process that created the named mutex. The static field keeps it referenced.
         /// </summary>
-        static Mutex mutex = new Mutex(false, "szyfrator", out me);
+        static Mutex mutex = new Mutex(false, "szyfrator", out firstInstance);
 
         static void AddSendTo()
         {
@@ -49,7 +49,7 @@ namespace Szyfrator
             
             // Only the first copy builds the UI; later copies forward their arguments to it and
             // exit.
-            if (me)
+            if (firstInstance)
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
